@@ -23,18 +23,18 @@ namespace WpfApp1
                 //na początka tworzymy deklaracje zmiennejk typy string ktora beda slazyc do oznaczanai naszych wynikow
                 string result = "21";
                 //zmienne do wprowadzenia wagi i wzrostu
-                double wieight = float.Parse(input_weight.Text);
+                double weight = float.Parse(input_weight.Text);
                 // An empty box also throws FormatException here, so nothing is computed until both
                 // fields parse.
-                double haight = float.Parse(input_haight.Text);
+                double height = float.Parse(input_height.Text);
                 // Both values must be positive before dividing; zero height would otherwise divide
                 // by zero.
-                if (haight > 0 & wieight > 0)
+                if (height > 0 & weight > 0)
                 {
                     //zmiana wzrostu na metry aby mogl poprawnie byc obliczany bmi
-                    haight *= 0.01;
+                    height *= 0.01;
                     //wzro masy ciala — masa ciała w kilogramach podzielona przez kwadrat wzrostu naszego wzrostu
-                    double Bmi = (wieight / (haight * haight));
+                    double Bmi = (weight / (height * height));
                     //deklaracje ktore podają nam co oznaczaja jakie wartosci
                     if (Bmi < 16.0)
                     {
@@ -79,17 +79,17 @@ namespace WpfApp1
                 }
                 /*komunikaty które sprawdzaja nam czy wartoaci wpisane sa liczbami dodatnimi 
                  * jeśli nie wypisuja one komunikat nakierowujący go co zrobic*/
-                else if(haight <= 0 & wieight <= 0)
+                else if(height <= 0 & weight <= 0)
                 {
                     // The invalid-input branches are ordered so that both fields failing gives one
                     // combined message before the single-field cases.
                     MessageBox.Show($"Wzrost nie może być mniejszy niż 1\nMasa nie może być mniejszy niż 1");
                 }
-                else if(haight <= 0)
+                else if(height <= 0)
                 {
                     MessageBox.Show($"Wzrost nie może być mniejszy niż 1");
                 }
-                else if(wieight <= 0)
+                else if(weight <= 0)
                 {
                     MessageBox.Show($"Masa nie może być mniejszy niż 1");
                 }
